@@ -1,0 +1,38 @@
+using System;
+using UnityEngine;
+using Random = UnityEngine.Random;
+	
+
+/// <summary>
+/// Keeps a best time in a static field, so it lasts across scene loads for the whole session.
+/// </summary>
+public class highscore : MonoBehaviour
+{
+	public static float highscore1;
+	
+	public string kayit;
+	
+    void Start()
+    {
+        // A lower timer counts as a better time.
+        if (siralama.timer1 < highscore1) {
+			
+			highscore1 = siralama.timer1;
+			PlayerPrefs.SetFloat("highscore1bitti", 1);
+			PlayerPrefs.GetInt(kayit, 1);
+		}
+		
+		else {
+		
+		highscore1 = PlayerPrefs.GetFloat("highscore1bitti");
+		}
+		
+	}
+	
+
+    void Update()
+    {
+       
+    }
+
+}
