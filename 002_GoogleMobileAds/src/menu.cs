@@ -259,19 +259,18 @@ public class menu : MonoBehaviour {
 					lvl5 = false;
 
 				}
-				// With level 10 saved, only level 6 is left on, leaving level 11 hidden after a
-				// restart; lvl11 is set false here, and only key lvl11 turns it back on.
+				// Finishing level 10 hides row two and shows only level 11, the start of row three.
 				if (PlayerPrefs.GetInt ("lvl10") == 1) {
 
 
-					lvl6 = true;
+					lvl6 = false;
 
 					back = true;
 
 					part1 = false;
 					part2 = false;
 					part3 = false;
-					lvl11 = false;
+					lvl11 = true;
 
 					lvl1 = false;
 					lvl2 = false;

@@ -180,15 +180,14 @@ public class menu2 : MonoBehaviour {
 				lvl5 = false;
    
 			}  	
-			// After level 10, only level 6 stays true while 11 is cleared, so chapter three is not
-			// opened from here.
+			// Finishing level 10 moves the view to chapter three with only level 11 showing.
 			if (PlayerPrefs.GetInt ("lvl10")==1) {
-				lvl6 = true;
+				lvl6 = false;
 				back =true;
 				part1=false;
 				part2=false;
 				part3=false;								
-				lvl11 = false;
+				lvl11 = true;
 				lvl1 = false;
 				lvl2 = false;
 				lvl3 = false;
