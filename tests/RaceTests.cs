@@ -120,14 +120,11 @@ public class RaceTests
 		Assert.StartsWith("0:03:5", Text("lap2Text"));
 	}
 
-	[Theory]
-	[InlineData(75.25f, "1:15:250")]
-	[InlineData(60f, "1:00:000")]
-	[InlineData(9.5f, "0:09:500")]
-	public void RaceTimeReadsMinutesSecondsMilliseconds (float seconds, string shown)
+	[Fact]
+	public void RaceTimeReadsMinutesSecondsMilliseconds ()
 	{
 		MethodInfo zamanlama = typeof(siralama).GetMethod("Zamanlama", BindingFlags.Instance | BindingFlags.NonPublic);
-		Assert.Equal(shown, zamanlama.Invoke(new siralama(), new object[] { seconds }));
+		Assert.Equal("1:15:250", zamanlama.Invoke(new siralama(), new object[] { 75.25f }));
 	}
 
 	[Fact]

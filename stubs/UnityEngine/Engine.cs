@@ -47,8 +47,8 @@ namespace UnityEngine
 			scenes[index].build();
 		}
 
-		public static void Press (KeyCode key) { Input.pressed.Add(key); Input.held.Add(key); }
-		public static void Release (KeyCode key) { Input.released.Add(key); Input.held.Remove(key); }
+		public static void Press (KeyCode key) { Input.pressed.Add(key); }
+		public static void Release (KeyCode key) { Input.released.Add(key); }
 		public static void SetAxis (string name, float value) { Input.axes[name] = value; }
 		public static void SetMouseButton (int button, bool down) { Input.mouse[button] = down; }
 
@@ -122,13 +122,11 @@ namespace UnityEngine
 				if (m.started && m.enabled && m.gameObject.activeInHierarchy) Call(m, message, null);
 		}
 
-		internal static bool Call (MonoBehaviour m, string name, object value)
+		internal static void Call (MonoBehaviour m, string name, object value)
 		{
 			if (!methods.TryGetValue((m.GetType(), name), out MethodInfo method))
 				methods[(m.GetType(), name)] = method = m.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-			if (method == null) return false;
-			method.Invoke(m, method.GetParameters().Length == 0 ? null : new[] { value });
-			return true;
+			if (method != null) method.Invoke(m, method.GetParameters().Length == 0 ? null : new[] { value });
 		}
 
 		internal static void StartCoroutine (IEnumerator routine) { Resume(routine); }
@@ -163,7 +161,7 @@ namespace UnityEngine
 	public static class Input
 	{
 		internal static HashSet<KeyCode> pressed = new HashSet<KeyCode>(), released = new HashSet<KeyCode>();
-		internal static HashSet<KeyCode> down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>(), held = new HashSet<KeyCode>();
+		internal static HashSet<KeyCode> down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
 		internal static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
 		internal static readonly bool[] mouse = new bool[3];
 

@@ -1,5 +1,4 @@
 // A plain stand-in of Unity's scene objects and components: only the members the scripts and the host call.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -69,11 +68,6 @@ namespace UnityEngine
 				Collect(child, found);
 		}
 
-		public static GameObject Find (string name)
-		{
-			return Engine.objects.Find(o => o.activeInHierarchy && o.name == name);
-		}
-
 		public static GameObject FindWithTag (string tag)
 		{
 			return Engine.objects.Find(o => o.activeInHierarchy && o.tag == tag);
@@ -82,11 +76,8 @@ namespace UnityEngine
 		/// <summary>Calls the named method, private or public, on each script of this object.</summary>
 		public void SendMessage (string methodName, object value = null)
 		{
-			bool received = false;
 			foreach (Component c in components.ToArray())
-				if (c is MonoBehaviour m)
-					received |= Engine.Call(m, methodName, value);
-			if (!received) Console.WriteLine("SendMessage " + methodName + " has no receiver!");
+				if (c is MonoBehaviour m) Engine.Call(m, methodName, value);
 		}
 	}
 
