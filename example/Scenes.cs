@@ -20,6 +20,8 @@ public static class Scenes
 
 	static GUISkin Skin (string name) { return new GUISkin { name = name }; }
 
+	static GUIText Text (string name) { return new GameObject(name).AddComponent<GUIText>(); }
+
 	static GameObject Clickable (string name)
 	{
 		GameObject o = new GameObject(name);
@@ -35,7 +37,7 @@ public static class Scenes
 	}
 
 	/// <summary>lvldeneme's unlock keys in its index order.</summary>
-	public static List<string> MarkerKeys ()
+	static List<string> MarkerKeys ()
 	{
 		List<string> keys = new List<string> { "test2", "test1", "test3" };
 		for (int n = 1; n <= 72; n++)
@@ -133,15 +135,11 @@ public static class Scenes
 		race.lvl1gumusresim = Art("lvl1gumusresim");
 		race.lvl1bronzresim = Art("lvl1bronzresim");
 		race.kara = Art("kara");
-		GUIText[] texts = new GUIText[5];
-		string[] textNames = { "lap1Text", "lap2Text", "lap3Text", "timerText", "startText" };
-		for (int i = 0; i < 5; i++)
-			texts[i] = new GameObject(textNames[i]).AddComponent<GUIText>();
-		race.lap1Text = texts[0];
-		race.lap2Text = texts[1];
-		race.lap3Text = texts[2];
-		race.timerText = texts[3];
-		race.startText = texts[4];
+		race.lap1Text = Text("lap1Text");
+		race.lap2Text = Text("lap2Text");
+		race.lap3Text = Text("lap3Text");
+		race.timerText = Text("timerText");
+		race.startText = Text("startText");
 
 		denemesalla surus = car.AddComponent<denemesalla>();
 		surus.speed = 20;
