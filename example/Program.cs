@@ -14,7 +14,7 @@ public static class Program
 		CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 		Scenes.Register();
 		Engine.Load(0);
-		Engine.Frame();
+		Frame();
 		Print();
 		string line;
 		while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
@@ -53,7 +53,7 @@ public static class Program
 		switch (w[0] + "/" + w.Length)
 		{
 			case "wait/2" when float.TryParse(a, out x):
-				for (int i = 0; i < Math.Round(x / Engine.step); i++) Engine.Frame();
+				for (int i = 0; i < Math.Round(x / Engine.step); i++) Frame();
 				return true;
 			case "click/3" when float.TryParse(a, out x) && float.TryParse(b, out y):
 				Engine.Click(x, y);
@@ -97,8 +97,19 @@ public static class Program
 				if (!said) Console.WriteLine("unknown command " + string.Join(" ", w));
 				return false;
 		}
-		Engine.Frame();
+		Frame();
 		return true;
+	}
+
+	/// <summary>The scene that ran the last frame and its objects, kept when that frame ended in a load.</summary>
+	static string drewIn;
+	static GameObject[] shown = new GameObject[0];
+
+	static void Frame ()
+	{
+		drewIn = Application.loadedLevelName;
+		shown = Engine.sceneObjects.ToArray();
+		Engine.Frame();
 	}
 
 	static bool Say (string text)
@@ -119,13 +130,14 @@ public static class Program
 
 	static void Print ()
 	{
-		Console.WriteLine("== " + Application.loadedLevelName + "  time " + Time.time.ToString("F2"));
+		Console.WriteLine("== " + drewIn + "  time " + Time.time.ToString("F2"));
 		foreach (Drawn d in Engine.drawn)
 			Console.WriteLine("  " + d.kind + (d.kind == "Sphere" || d.kind == "Line" ? "" : " " + d.rect) + " " + d.text);
-		foreach (GameObject o in Engine.sceneObjects)
+		foreach (GameObject o in shown)
 		{
 			GUIText g = o.GetComponent<GUIText>();
 			if (o.activeInHierarchy && g != null && g.enabled && g.text != "") Console.WriteLine("  GUIText " + o.name + ": " + g.text);
 		}
+		if (shown.Length > 0 && !Engine.sceneObjects.Contains(shown[0])) Console.WriteLine("-> " + Application.loadedLevelName + " loaded");
 	}
 }

@@ -68,7 +68,7 @@ public static class Scenes
 			gorev.logo = Skin("logo");
 		}
 
-		GameObject kamera = new GameObject("Main Camera");
+		GameObject kamera = new GameObject("MainCamera");
 		kamera.transform.position = new Vector3(4.7f, -8.8f, -30);
 		kamera.AddComponent<Camera>();
 		gazla sayfa = kamera.AddComponent<gazla>();
@@ -149,7 +149,7 @@ public static class Scenes
 		new GameObject("fren").AddComponent<Light>().gameObject.AddComponent<colorredtrue>();
 
 		Camera arka = new GameObject("camera2").AddComponent<Camera>();
-		GameObject kamera = new GameObject("Main Camera");
+		GameObject kamera = new GameObject("MainCamera");
 		kamera.AddComponent<Camera>();
 		kamera.AddComponent<camchange>().camera = arka;
 

@@ -61,7 +61,7 @@ public class MenuTests
 		PlayerPrefs.SetInt("lvl40", 1);
 		PlayerPrefs.SetInt("lvl5", 1);
 		Play.Load("anamenu", true);
-		Transform camera = Play.Find("Main Camera").transform;
+		Transform camera = Play.Find("MainCamera").transform;
 		Assert.Equal(new Vector3(4.7f, 763.45f, -30), camera.position);
 		Play.Do("click 1180 400");
 		Assert.Equal(new Vector3(1363.34f, -8.8f + 772.25f, -30), camera.position);
