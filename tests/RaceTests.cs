@@ -232,13 +232,19 @@ public class RaceTests
 	}
 
 	[Fact]
-	public void HighscoreKeepsTheBestAndThenReadsTheSavedFlag ()
+	public void HighscoreSavesAFirstTimeAndItsLevelKeyAndThenReadsTheSavedTime ()
 	{
-		highscore.highscore1 = 0;
-		Play.Load("lvl1");
-		Assert.Equal(siralama.timer1, highscore.highscore1);
-		Assert.Equal(1f, PlayerPrefs.GetFloat("highscore1bitti"));
-		Play.Load("lvl1", true);
-		Assert.Equal(1f, highscore.highscore1);
+		float offset = siralama.timer1;
+		siralama.timer1 = 65;
+		try
+		{
+			highscore.highscore1 = 0;
+			Play.Load("lvl1");
+			Assert.Equal(65f, highscore.highscore1);
+			Assert.Equal(1, PlayerPrefs.GetInt("lvl1kayit"));
+			Play.Load("lvl1", true);
+			Assert.Equal(65f, highscore.highscore1);
+		}
+		finally { siralama.timer1 = offset; }
 	}
 }

@@ -736,11 +736,9 @@ public class menu : MonoBehaviour {
 			if(GUI.Button(new Rect(50,150,200,400),"1"))
 				{
 
-				// Save runs before SetInt, so the key written here reaches disk only on the next
-				// Save or on a normal app quit.
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl1", 1);
+
+				PlayerPrefs.Save ();
 
 
 				// Clicking a level shows the next one in the same row; level 5, 10 and 15 open
@@ -757,9 +755,9 @@ public class menu : MonoBehaviour {
 			
 				if(GUI.Button(new Rect(300,150,200,400),"2")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl2", 1);
+
+				PlayerPrefs.Save ();
 
 
 				lvl3 = true;
@@ -773,9 +771,9 @@ public class menu : MonoBehaviour {
 			
 			if(GUI.Button(new Rect(550,150,200,400),"3")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl3", 1);
+
+				PlayerPrefs.Save ();
 
 				lvl4 = true;
 
@@ -787,9 +785,9 @@ public class menu : MonoBehaviour {
 			
 			if(GUI.Button(new Rect(800,150,200,400),"4")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl4", 1);
+
+				PlayerPrefs.Save ();
 
 
 				lvl5 = true;
@@ -802,9 +800,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(1050,150,200,400),"5")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl5", 1);
+
+				PlayerPrefs.Save ();
 
 
 
@@ -816,9 +814,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(50,150,200,400),"6")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl6", 1);
+
+				PlayerPrefs.Save ();
 
 				lvl7 = true;
 
@@ -828,9 +826,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(300,150,200,400),"7")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl7", 1);
+
+				PlayerPrefs.Save ();
 
 				lvl8 = true;
 
@@ -841,9 +839,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(550,150,200,400),"8")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl8", 1);
+
+				PlayerPrefs.Save ();
 
 				lvl9 = true;
 			}
@@ -853,9 +851,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(800,150,200,400),"9")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl9", 1);
+
+				PlayerPrefs.Save ();
 
 				lvl10 = true;
 			}
@@ -866,9 +864,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(1050,150,200,400),"10")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl10", 1);
+
+				PlayerPrefs.Save ();
 
 
 
@@ -879,9 +877,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(50,150,200,400),"11")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl11", 1);
+
+				PlayerPrefs.Save ();
 
 				lvl12 = true;
 			}
@@ -891,9 +889,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(300,150,200,400),"12")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl12", 1);
+
+				PlayerPrefs.Save ();
 
 				lvl13 = true;
 			}
@@ -902,9 +900,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(550,150,200,400),"13")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl13", 1);
+
+				PlayerPrefs.Save ();
 
 				lvl14 = true;
 
@@ -915,9 +913,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(800,150,200,400),"14")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl14", 1);
+
+				PlayerPrefs.Save ();
 
 				lvl15 = true;
 			}
@@ -927,9 +925,9 @@ public class menu : MonoBehaviour {
 
 			if(GUI.Button(new Rect(1050,150,200,400),"15")) {
 
-				PlayerPrefs.Save ();
-
 				PlayerPrefs.SetInt ("lvl15", 1);
+
+				PlayerPrefs.Save ();
 
 
 

@@ -491,10 +491,8 @@ public class menu2 : MonoBehaviour {
 			GUI.DrawTexture (new Rect (125f, 575f, 50f, 100f), lvl1bronzresim);
 			
 			if(GUI.Button(new Rect(50f,150f,200f,400f), "1")) {
-					// Save runs before SetInt, so the new flag is written only by a later save or
-					// Unity's own save on quit.
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl1",1);
+					PlayerPrefs.Save ();
 					// Pressing a level unlocks the next one in the same chapter for this session.
 					lvl2 = true;
 				
@@ -504,91 +502,91 @@ public class menu2 : MonoBehaviour {
 		}
 				if (lvl2 == true)
 		if(GUI.Button(new Rect(300f,150f,200f,400f), "2")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl2",1);
+					PlayerPrefs.Save ();
 				lvl3 = true;
 		}
 				if (lvl3 == true)
 		if(GUI.Button(new Rect(550f,150f,200f,400f), "3")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl3",1);
+					PlayerPrefs.Save ();
 							lvl4 = true;
 		}
 				if (lvl4 == true)
 		if(GUI.Button(new Rect(800f,150f,200f,400f), "4")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl4",1);
+					PlayerPrefs.Save ();
 					lvl5 = true;
 		}
 				if (lvl5 == true)
 		if(GUI.Button(new Rect(1050f,150f,200f,400f), "5")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl5",1);
+					PlayerPrefs.Save ();
 		}
 		
 		// Levels 6 to 10 and 11 to 15 reuse the rects of levels 1 to 5.
 		if (lvl6 == true)
 		if(GUI.Button(new Rect(50f,150f,200f,400f), "6")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl6",1);
+					PlayerPrefs.Save ();
 							lvl7 = true;
 		}
 		
 		
 		if (lvl7 == true)
 		if(GUI.Button(new Rect(300f,150f,200f,400f), "7")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl7",1);
+					PlayerPrefs.Save ();
 					lvl8 = true;
 		}
 			
 		if (lvl8 == true)
 		if(GUI.Button(new Rect(550f,150f,200f,400f), "8")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl8",1);
+					PlayerPrefs.Save ();
 							lvl9 = true;
 		}
 		if (lvl9 == true)
 		if(GUI.Button(new Rect(800f,150f,200f,400f), "9")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl9",1);
+					PlayerPrefs.Save ();
 					lvl10 = true;
 		}
 		if (lvl10 == true)
 		if(GUI.Button(new Rect(1050f,150f,200f,400f), "10")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl10",1);
+					PlayerPrefs.Save ();
 		}
 	if (lvl11 == true)
 		if(GUI.Button(new Rect(50f,150f,200f,400f), "11")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl11",1);
+					PlayerPrefs.Save ();
 							lvl12 = true;
 		}
 	
 	if (lvl12 == true)
 		if(GUI.Button(new Rect(300f,150f,200f,400f), "12")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl12",1);
+					PlayerPrefs.Save ();
 					lvl13 = true;
 		}
 	
 	if (lvl13 == true)
 		if(GUI.Button(new Rect(550f,150f,200f,400f), "13")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl13",1);
+					PlayerPrefs.Save ();
 							lvl14 = true;
 		}
 	if (lvl14 == true)
 		if(GUI.Button(new Rect(800f,150f,200f,400f), "14")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl14",1);
+					PlayerPrefs.Save ();
 					lvl15 = true;
 		}
 	if (lvl15 == true)
 		if(GUI.Button(new Rect(1050f,150f,200f,400f), "15")) {
-					PlayerPrefs.Save ();
 					PlayerPrefs.SetInt("lvl15",1);
+					PlayerPrefs.Save ();
 		}
 	}
 	}

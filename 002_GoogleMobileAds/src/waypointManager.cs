@@ -2,8 +2,7 @@ using UnityEngine;
 
 public class waypointManager : MonoBehaviour {
 	/// <summary>
-	/// Kept across calls, so the first line each redraw starts from the previous redraw's last
-	/// point.
+	/// The last point drawn; each redraw starts it at this object's own Transform, the first point.
 	/// </summary>
 	Vector3 lastPos = Vector3.zero;
 	// Use this for initialization
@@ -21,6 +20,7 @@ public class waypointManager : MonoBehaviour {
 	void OnDrawGizmos(){
 		// Includes this object's own Transform, so it is the first point.
 		Transform[] waypoints = gameObject.GetComponentsInChildren <Transform>();
+		lastPos = transform.position;
 
 		foreach(Transform waypoint in waypoints){
 			Gizmos.color = Color.red;
