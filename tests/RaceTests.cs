@@ -234,17 +234,18 @@ public class RaceTests
 	[Fact]
 	public void HighscoreSavesAFirstTimeAndItsLevelKeyAndThenReadsTheSavedTime ()
 	{
-		float offset = siralama.timer1;
-		siralama.timer1 = 65;
-		try
-		{
-			highscore.highscore1 = 0;
-			Play.Load("lvl1");
-			Assert.Equal(65f, highscore.highscore1);
-			Assert.Equal(1, PlayerPrefs.GetInt("lvl1kayit"));
-			Play.Load("lvl1", true);
-			Assert.Equal(65f, highscore.highscore1);
-		}
-		finally { siralama.timer1 = offset; }
+		// A new session: no race finished and no best time yet.
+		siralama.timer1 = float.MaxValue;
+		highscore.highscore1 = 0;
+		WinLvl1();
+		Assert.Equal(0, PlayerPrefs.GetInt("lvl1kayit"));
+		Play.Do("click 650 537");
+		Play.Wait(0.02f);
+		Assert.InRange(highscore.highscore1, 10f, 15f);
+		Assert.Equal(highscore.highscore1, PlayerPrefs.GetFloat("highscore1bitti"));
+		Assert.Equal(1, PlayerPrefs.GetInt("lvl1kayit"));
+		float best = highscore.highscore1;
+		Play.Load("lvl1", true);
+		Assert.Equal(best, highscore.highscore1);
 	}
 }

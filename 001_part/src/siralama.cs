@@ -102,9 +102,10 @@ public class siralama : MonoBehaviour
 	/// <summary>
 	/// The offset matches the countdown: startTime runs from 3.4 to just below -1, about 4.4
 	/// seconds, so timer reads roughly zero when the race starts. The cup thresholds are compared
-	/// against timer, not sure.
+	/// against timer, not sure. timer1 keeps the timer of the last finished race for highscore;
+	/// until one finishes it is float.MaxValue, so it beats no best time.
 	/// </summary>
-	public static float timer1=-4.416f;
+	public static float timer1=float.MaxValue;
 	
 	public float timer = -4.416f;
 	
@@ -236,6 +237,7 @@ public class siralama : MonoBehaviour
 				
 				if(lap1)
 				{
+						timer1 = timer;
 						// Cup bands are gold when timer <= altinoran, silver up to gumusoran,
 						// bronze up to bronzoran, and a loss above that. They only stay exclusive
 						// while altinoran < gumusoran < bronzoran. For example, with 60, 70 and
@@ -322,6 +324,7 @@ public class siralama : MonoBehaviour
 				
 				if(lap2)
 				{
+						timer1 = timer;
 						if(timer>lap2gumusoran && timer<=lap2bronzoran)
 						{
 							
