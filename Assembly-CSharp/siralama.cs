@@ -178,7 +178,7 @@ public class siralama : MonoBehaviour
 		    slowmotion = -1;
 		   if(Time.timeScale == 1.0F)
 		    {
-		        Time.timeScale = 0.25F;
+		        Time.timeScale = slow;
 		    }
 		    else
 		    {
@@ -450,9 +450,7 @@ public class siralama : MonoBehaviour
 		// Salise is milliseconds. For example, 75.25 gives 1 minute, 15 seconds and 75250 - 15000
 		// - 60000 = 250, shown as "1:15:250".
 		float salise = Mathf.FloorToInt(timer *1000f )- saniye* 1000 - dakika * 60 * 1000;
-		string zamanlata = string.Format("{0:0}:{1:00}:{2:000}",dakika,saniye,salise);
-		
-		return zamanlata;
+		return string.Format("{0:0}:{1:00}:{2:000}",dakika,saniye,salise);
 	}
 	
 	void OnTriggerEnter(Collider cube)
