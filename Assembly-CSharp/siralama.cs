@@ -9,20 +9,20 @@ public class siralama : MonoBehaviour
 	private float slowmotion = 1;
 	//slow motion
 	
-	//100 metre hýz için
+	//100 metre hız için
 	private float dakika;
 	private float saniye;
 	private float salise;
 	public GUISkin suregoster;
 	public Texture2D bayrakresim;
 	
-	private bool pausebutton;//pause tuþumuz
+	private bool pausebutton;//pause tuşumuz
 	public Texture2D pausemenuresim;
 	
 	private bool pausemenu;
 	public GUISkin faillar;
 	
-	//Açýklamalar
+	//Açıklamalar
 	public GUISkin soldoksankupalar;
 	
 	public string altinkupa;
@@ -34,7 +34,7 @@ public class siralama : MonoBehaviour
 	public Texture2D bronzkuparesim;
 	
 	
-	//fail olunca gerçekleþen iþlem.
+	//fail olunca gerçekleşen işlem.
 	private bool racefail;
 	
 	public GUISkin finishrace;
@@ -51,7 +51,7 @@ public class siralama : MonoBehaviour
 	
 	
 	public string nextlvlname;
-	public string next;//string ile sonraki leveli yazýyoruz.
+	public string next;//string ile sonraki leveli yazıyoruz.
 	
 	public string aktiflvlname;
 	
@@ -133,16 +133,16 @@ public class siralama : MonoBehaviour
 		
 		racefail=false;
 		kaybettin=false;
-		kazandin=true;//oyun kazanýldý oyun bitti
+		kazandin=true;//oyun kazanıldı oyun bitti
 		
-		GetComponent<Rigidbody>().isKinematic=true;//arabanýn sonsuz kere yalpa yapmasýný engelliyoruz
+		GetComponent<Rigidbody>().isKinematic=true;//arabanın sonsuz kere yalpa yapmasını engelliyoruz
 	}
 	IEnumerator oyunmenukaybet()
 	{
 		yield return new WaitForSeconds(3);                      
 		kaybettin=true;
 		
-		GetComponent<Rigidbody>().isKinematic=true;//arabanýn sonsuz kere yalpa yapmasýný engelliyoruz
+		GetComponent<Rigidbody>().isKinematic=true;//arabanın sonsuz kere yalpa yapmasını engelliyoruz
 		
 	}
 	
@@ -211,7 +211,7 @@ public class siralama : MonoBehaviour
 				if (Mathf.RoundToInt(startTime) >= 0)
 				{
 			    // count up to 0 then show GO
-			    GetComponent<Rigidbody>().isKinematic=true;//araba  hareket yok count sayýsý iyiye olana kadar
+			    GetComponent<Rigidbody>().isKinematic=true;//araba  hareket yok count sayısı iyiye olana kadar
 			    startText.text = "" + Mathf.RoundToInt(startTime);
 			} 
 			else
@@ -233,7 +233,7 @@ public class siralama : MonoBehaviour
 				lap1Text.text = Zamanlama(sure);
 				sure1 = sure;
 				
-					//Lap1 için Altýn Gümüþ Bronz arasýndaki fark
+					//Lap1 için Altın Gümüş Bronz arasındaki fark
 				
 				if(lap1)
 				{
@@ -435,7 +435,7 @@ public class siralama : MonoBehaviour
 		if (kazandin)
 		{
 			GetComponent<Collider>().enabled = false;
-			//oyun bittiðinden araba artýk araba kenarlýklarýndan(trigger) alýnmýyor.
+			//oyun bittiğinden araba artık araba kenarlıklarından(trigger) alınmıyor.
 		}
 		
 		
@@ -463,9 +463,9 @@ public class siralama : MonoBehaviour
 
 			
 			racefail=true;
-			//fail duvar çarpýþmalarý
+			//fail duvar çarpışmaları
 			pausebutton=false;
-			//fail olunca fail ekraný gözüktürülüyor.
+			//fail olunca fail ekranı gözüktürülüyor.
 			StartCoroutine(failway());
 			Debug.Log("fail");
 		}
@@ -473,7 +473,7 @@ public class siralama : MonoBehaviour
 		if(cube.gameObject.name=="kenarlik")
 		{
 			GetComponent<Rigidbody>().isKinematic=true;
-			//araba kenarlýklara takýldý arabanýn bütün hareketleri iptaladiliyor.
+			//araba kenarlıklara takıldı arabanın bütün hareketleri iptaladiliyor.
 		}
 	}
 	
@@ -488,9 +488,9 @@ public class siralama : MonoBehaviour
 	IEnumerator failway()
 	{
 		yield return new WaitForSeconds(3);
-		GetComponent<Rigidbody>().isKinematic=true;//araba  hareket yok count sayýsý iyiye olana kadar
-		                                           // arabaýn hareket olma zamaný fail olma zamanýyla ayný ve
-													//koþulu bitirmek için
+		GetComponent<Rigidbody>().isKinematic=true;//araba  hareket yok count sayısı iyiye olana kadar
+		                                           // arabaın hareket olma zamanı fail olma zamanıyla aynı ve
+													//koşulu bitirmek için
 		kaybettin=true;
 	}
 	
@@ -557,10 +557,10 @@ public class siralama : MonoBehaviour
 		
 		
 		
-		//kazanýlan görsel devam et ya da tekrarla için
+		//kazanılan görsel devam et ya da tekrarla için
 		if(kazandin && lvl1bronz)
 		{
-			//kazanýlan tahta resim
+			//kazanılan tahta resim
 			
 			GUI.DrawTexture(new Rect(0,0,1280,800),kara);
 			
